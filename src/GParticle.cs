@@ -381,6 +381,10 @@ public class GParticle
 	}
 
 	public void setActive(bool v) {
+		// Deactivating a live energy particle releases its place in the energy count.
+		if (active && !v && type == PT_ENERGY) {
+			energyparticlesactive--;
+		}
 		active = v;
 	}
 }

@@ -225,8 +225,7 @@ public class GParticleManagement
 		for (int x = 0; x < penergy.aparticles; x++) {
 			if (penergy.particle [x].isActive()) {
 
-				// Deactivates without decrementing GParticle's static energy counter, so the
-				// active-count cap is not released here.
+				// setActive releases the particle's place in GParticle's energy count.
 				penergy.particle [x].setActive (false);
 
 			}

@@ -252,7 +252,7 @@ public class Game : MonoBehaviour, IMovable {
 		
 		if (theplayer.velocity.y > 0.01f) {
 			theplayer.velocity.y -= 0.01f;
-		} else if (theplayer.velocity.y < 0.01f) {
+		} else if (theplayer.velocity.y < -0.01f) {
 			theplayer.velocity.y += 0.01f; 
 		} else {
 			theplayer.velocity.y = 0f;

@@ -27,6 +27,30 @@ public partial class UserInterface : MonoBehaviour {
       ggame = this.gameObject.GetComponent<Game>();
       gaudio= this.gameObject.GetComponent<GAudio>();
       gutility= this.gameObject.GetComponent<GUtility>();
+
+      // The scripts of every language, read by getNextGuidance.
+      meditations_english = new Meditations_english();
+      meditations_dutch = new Meditations_dutch();
+      meditations_french = new Meditations_french();
+      meditations_portuguese = new Meditations_portuguese();
+      meditations_italian = new Meditations_italian();
+      meditations_spanish = new Meditations_spanish();
+      meditations_romanian = new Meditations_romanian();
+      meditations_german = new Meditations_german();
+      meditations_russian = new Meditations_russian();
+      meditations_ukranian = new Meditations_ukranian();
+      meditations_arabic = new Meditations_arabic();
+      meditations_serbian = new Meditations_serbian();
+      meditations_polish = new Meditations_polish();
+      meditations_czech = new Meditations_czech();
+      meditations_african = new Meditations_african();
+      meditations_hindi = new Meditations_hindi();
+      meditations_thai = new Meditations_thai();
+      meditations_greek = new Meditations_greek();
+      meditations_farsi = new Meditations_farsi();
+      meditations_catalan = new Meditations_catalan();
+      meditations_hungarian = this.gameObject.AddComponent<Meditations_hungarian>();
+      meditations_indonesian = this.gameObject.AddComponent<Meditations_indonesian>();
    }
 
    void Start () {
@@ -245,6 +269,36 @@ public partial class UserInterface : MonoBehaviour {
      startHideTitle();
      setupHowToControl();
      openMenu("howtocontrol");
+   }
+
+   void startHomeScreen(){
+     openMenu("startintrofrombegining");
+   }
+
+   // The tutorial starts at its first page, with NEXT and SKIP.
+   void setupHowToControl(){
+     current_htc = 0;
+     for(int i=0;i<A_HTC;i++){
+       go_htc[i].SetActive(i==current_htc);
+     }
+     btn_htc_next.SetActive(true);
+     btn_htc_skip.SetActive(true);
+     btn_htc_continue.SetActive(false);
+   }
+
+   // NEXT shows the next page; on the last page CONTINUE replaces NEXT and SKIP.
+   public void nextHowToControl(){
+     playButtonClick();
+     if(current_htc<A_HTC-1){
+       go_htc[current_htc].SetActive(false);
+       current_htc++;
+       go_htc[current_htc].SetActive(true);
+     }
+     if(current_htc==A_HTC-1){
+       btn_htc_next.SetActive(false);
+       btn_htc_skip.SetActive(false);
+       btn_htc_continue.SetActive(true);
+     }
    }
 
    void showGame(){

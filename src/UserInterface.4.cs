@@ -397,6 +397,80 @@ public partial class UserInterface : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Entry id of the selected meditation's script in the selected language, and "[END]" past its
+	/// end. SILENCE (4) has no script: its title first, then empty lines until the player ends it.
+	/// </summary>
+	private string getNextGuidance(int id)
+	{
+		if (selectedmeditation == 4)
+		{
+			return id == 0 ? str_meditation_title[selectedmeditation + 7 * selectedlanguage] : string.Empty;
+		}
+		string[] script = getMeditationScripts()[selectedmeditation];
+		if (id < script.Length)
+		{
+			return script[id];
+		}
+		return "[END]";
+	}
+
+	/// <summary>
+	/// The four scripts of the selected language, in meditation order. Both Spanish slots read the
+	/// same scripts.
+	/// </summary>
+	private string[][] getMeditationScripts()
+	{
+		switch (selectedlanguage)
+		{
+			case 1:
+				return new string[][] { meditations_dutch.str_meditation_awareness_dutch, meditations_dutch.str_meditation_existence_dutch, meditations_dutch.str_meditation_love_dutch, meditations_dutch.str_meditation_wisdom_dutch };
+			case 2:
+				return new string[][] { meditations_french.str_meditation_awareness_french, meditations_french.str_meditation_existence_french, meditations_french.str_meditation_love_french, meditations_french.str_meditation_wisdom_french };
+			case 3:
+				return new string[][] { meditations_portuguese.str_meditation_awareness_portuguese, meditations_portuguese.str_meditation_existence_portuguese, meditations_portuguese.str_meditation_love_portuguese, meditations_portuguese.str_meditation_wisdom_portuguese };
+			case 4:
+				return new string[][] { meditations_italian.str_meditation_awareness_italian, meditations_italian.str_meditation_existence_italian, meditations_italian.str_meditation_love_italian, meditations_italian.str_meditation_wisdom_italian };
+			case 5:
+				return new string[][] { meditations_german.str_meditation_awareness_german, meditations_german.str_meditation_existence_german, meditations_german.str_meditation_love_german, meditations_german.str_meditation_wisdom_german };
+			case 6:
+			case 7:
+				return new string[][] { meditations_spanish.str_meditation_awareness_spanish, meditations_spanish.str_meditation_existence_spanish, meditations_spanish.str_meditation_love_spanish, meditations_spanish.str_meditation_wisdom_spanish };
+			case 8:
+				return new string[][] { meditations_romanian.str_meditation_awareness_romanian, meditations_romanian.str_meditation_existence_romanian, meditations_romanian.str_meditation_love_romanian, meditations_romanian.str_meditation_wisdom_romanian };
+			case 9:
+				return new string[][] { meditations_russian.str_meditation_awareness_russian, meditations_russian.str_meditation_existence_russian, meditations_russian.str_meditation_love_russian, meditations_russian.str_meditation_wisdom_russian };
+			case 10:
+				return new string[][] { meditations_ukranian.str_meditation_awareness_ukranian, meditations_ukranian.str_meditation_existence_ukranian, meditations_ukranian.str_meditation_love_ukranian, meditations_ukranian.str_meditation_wisdom_ukranian };
+			case 11:
+				return new string[][] { meditations_arabic.str_meditation_awareness_arabic, meditations_arabic.str_meditation_existence_arabic, meditations_arabic.str_meditation_love_arabic, meditations_arabic.str_meditation_wisdom_arabic };
+			case 12:
+				return new string[][] { meditations_serbian.str_meditation_awareness_serbian, meditations_serbian.str_meditation_existence_serbian, meditations_serbian.str_meditation_love_serbian, meditations_serbian.str_meditation_wisdom_serbian };
+			case 13:
+				return new string[][] { meditations_polish.str_meditation_awareness_polish, meditations_polish.str_meditation_existence_polish, meditations_polish.str_meditation_love_polish, meditations_polish.str_meditation_wisdom_polish };
+			case 14:
+				return new string[][] { meditations_czech.str_meditation_awareness_czech, meditations_czech.str_meditation_existence_czech, meditations_czech.str_meditation_love_czech, meditations_czech.str_meditation_wisdom_czech };
+			case 15:
+				return new string[][] { meditations_african.str_meditation_awareness_african, meditations_african.str_meditation_existence_african, meditations_african.str_meditation_love_african, meditations_african.str_meditation_wisdom_african };
+			case 16:
+				return new string[][] { meditations_hindi.str_meditation_awareness_hindi, meditations_hindi.str_meditation_existence_hindi, meditations_hindi.str_meditation_love_hindi, meditations_hindi.str_meditation_wisdom_hindi };
+			case 17:
+				return new string[][] { meditations_thai.str_meditation_awareness_thai, meditations_thai.str_meditation_existence_thai, meditations_thai.str_meditation_love_thai, meditations_thai.str_meditation_wisdom_thai };
+			case 18:
+				return new string[][] { meditations_greek.str_meditation_awareness_greek, meditations_greek.str_meditation_existence_greek, meditations_greek.str_meditation_love_greek, meditations_greek.str_meditation_wisdom_greek };
+			case 19:
+				return new string[][] { meditations_farsi.str_meditation_awareness_farsi, meditations_farsi.str_meditation_existence_farsi, meditations_farsi.str_meditation_love_farsi, meditations_farsi.str_meditation_wisdom_farsi };
+			case 20:
+				return new string[][] { meditations_catalan.str_meditation_awareness_catalan, meditations_catalan.str_meditation_existence_catalan, meditations_catalan.str_meditation_love_catalan, meditations_catalan.str_meditation_wisdom_catalan };
+			case 21:
+				return new string[][] { meditations_hungarian.str_meditation_awareness_hungarian, meditations_hungarian.str_meditation_existence_hungarian, meditations_hungarian.str_meditation_love_hungarian, meditations_hungarian.str_meditation_wisdom_hungarian };
+			case 22:
+				return new string[][] { meditations_indonesian.str_meditation_awareness_indonesian, meditations_indonesian.str_meditation_existence_indonesian, meditations_indonesian.str_meditation_love_indonesian, meditations_indonesian.str_meditation_wisdom_indonesian };
+			default:
+				return new string[][] { meditations_english.str_meditation_awareness_english, meditations_english.str_meditation_existence_english, meditations_english.str_meditation_love_english, meditations_english.str_meditation_wisdom_english };
+		}
+	}
+
 	private void doMeditation()
 	{
 		if (domeditation && !pause)
@@ -849,9 +923,9 @@ public partial class UserInterface : MonoBehaviour
 	{
 		playButtonClick();
 		currentlanguage = currentlanguage - 1;
-		if (currentlanguage == 7)
+		if (currentlanguage == 6)
 		{
-			currentlanguage = 6;
+			currentlanguage = 5;
 		}
 		if (currentlanguage < 0)
 		{

@@ -700,22 +700,54 @@ public partial class UserInterface : MonoBehaviour {
 		img_theme.GetComponent<Animator>().Rebind();
 	}
 
+	//FEEDBACK
+	
+	public void sendEmail(){
+		Application.OpenURL("mailto:" + MYEMAIL);
+	}
+	
+	public void openFacebook(){
+		Application.OpenURL(MYFACEBOOK);
+	}
+	
+	public void openTwitter(){
+		Application.OpenURL(MYTWITTER);
+	}
+	
+	/// <summary>
+	/// Remembers that rating was opened, so the home screen stops asking for it.
+	/// </summary>
+	public void rateGame(){
+		openedratescreen = true;
+		gutility.SetPlayerPrefBool("OPENEDRATE", true);
+		Application.OpenURL(PLAYSTORELINK);
+	}
+	
 	//EXTEND THE GAME
 	
 	public void buyHalfCoffee(){
-		
+		buy("halfcoffee");
 	}
 	
 	public void buyFullCoffee(){
-		
+		buy("fullcoffee");
 	}
 	
 	public void buySandwich(){
-		
+		buy("sandwich");
 	}
 	
 	public void buySmallMeal(){
-		
+		buy("smallmeal");
+	}
+	
+	/// <summary>
+	/// Asks the store for the product and thanks the player once it is paid.
+	/// </summary>
+	void buy(string product){
+		if(Store.Billing.Buy(product)){
+			sayThankYou();
+		}
 	}
 	
 	/// <summary>

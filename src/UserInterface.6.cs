@@ -187,6 +187,14 @@ public partial class UserInterface : MonoBehaviour
                 } break;
 		}
 	}
+    void setupReminder() {
+        txt_reminder_back = go_reminder_back.GetComponent<TextMeshProUGUI>();
+        txt_reminder_next = go_reminder_next.GetComponent<TextMeshProUGUI>();
+        txt_reminder_prev = go_reminder_prev.GetComponent<TextMeshProUGUI>();
+        txt_reminder_yes = go_reminder_yes.GetComponent<TextMeshProUGUI>();
+        txt_reminder_title = go_reminder_title.GetComponent<TextMeshProUGUI>();
+        txt_reminder_no = go_reminder_no.GetComponent<TextMeshProUGUI>();
+    }
     public void nextHour() {
         // Wraps from above ALANGUAGES back to 0, so stepping forward cycles without end.
         remindhour++;

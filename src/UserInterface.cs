@@ -442,17 +442,6 @@ public partial class UserInterface : MonoBehaviour
     private Vector2 joystickMovePosition;
     private Vector2 joystickShootPosition;
     
-    private struct GInputState
-    {
-        public GInputState(Vector2 direction)
-        {
-            this.direction = direction;
-        }
-        
-        public Vector2 direction;
-    }
-
-    
     private UserInterface.GInputState inputstate;
     private float aux;
     private float deadzone;
