@@ -15,7 +15,7 @@ namespace Tests
             Session first = Play.Start();
             Assert.Contains("Welcome, please allow me", first.Text("go_txt_htc_begin"));
             Assert.False(first.Shown("home_menu"));
-            first.Language(1);
+            first.Language("NEDERLANDS");
 
             Session later = Play.Start(fresh: false);
             Assert.False(later.Shown("howtocontrol_menu"));
@@ -48,7 +48,7 @@ namespace Tests
         public void ADutchSessionShowsItsLinesWaitsAtPausesAndEnds()
         {
             Session s = Play.Start();
-            s.Language(1);
+            s.Language("NEDERLANDS");
             s.Run("doAction play");
             Assert.NotEqual(-1, s.WaitFor("go_txt_howtoplay1", "Jij bent puur bewustzijn", 20));
             Assert.NotEqual(-1, s.WaitFor("go_txt_guidance", "GEWAARZIJN", 40));

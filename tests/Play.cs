@@ -60,10 +60,11 @@ namespace Tests
         public static Vector2 PlayerPos(this Session s) => s.scene.game.getPos();
         public static float PlayerScale(this Session s) => s.scene.Find("go_player").transform.localScale.x;
 
-        /// <summary>Steps nextLanguage to the language index (the hidden 6 is skipped) and selects it.</summary>
-        public static void Language(this Session s, int index)
+        /// <summary>Steps nextLanguage to the language of that title and selects it.</summary>
+        public static void Language(this Session s, string title)
         {
-            for (int i = 0; i < (index > 6 ? index - 1 : index); i++) s.Run("nextLanguage");
+            var browsed = s.scene.Find("go_language_title").GetComponent<TextMeshProUGUI>();
+            for (int i = 0; i < 23 && browsed.text != title; i++) s.Run("nextLanguage");
             s.Run("selecttLanguage");
         }
 
