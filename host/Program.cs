@@ -31,7 +31,7 @@ namespace Host
                     Console.WriteLine($"error in '{line}': {(e.InnerException ?? e).Message}");
                 }
             }
-            if (UnityEngine.Application.quitRequested) Console.WriteLine("(the game quit)");
+            if (UnityEngine.Application.quitRequested) Console.Write(session.Show() + "(the game quit)\n");
             return 0;
         }
     }
