@@ -19,13 +19,7 @@ namespace UTNotifications
         readonly List<Scheduled> scheduled = new List<Scheduled>();
         // Stand-in only: the notifications waiting to be shown.
         public IReadOnlyList<Scheduled> scheduledNotifications => scheduled;
-        public bool initialized { get; private set; }
-
-        public bool Initialize(bool willHandleReceivedNotifications)
-        {
-            initialized = true;
-            return true;
-        }
+        public bool Initialize(bool willHandleReceivedNotifications) => true;
 
         public void CancelAllNotifications() => scheduled.Clear();
 

@@ -36,14 +36,12 @@ namespace UnityEngine
         public Material material
         {
             get => own ??= new Material { name = (sharedMaterial?.name ?? "Default") + " (Instance)" };
-            set => own = value;
         }
     }
 
     public class SpriteRenderer : Renderer
     {
         public Sprite sprite;
-        public Color color = Color.white;
     }
 
     public class MeshRenderer : Renderer { }
@@ -66,8 +64,7 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        public int rebinds;
-        public void Rebind() => rebinds++;
+        public void Rebind() { }
     }
 
     public class AudioClip : Object { }
@@ -78,8 +75,7 @@ namespace UnityEngine
         public float volume = 1f;
         public bool loop;
         public bool isPlaying { get; private set; }
-        public float time;
-        public void Play() { isPlaying = clip != null; time = 0; }
-        public void Stop() { isPlaying = false; time = 0; }
+        public void Play() => isPlaying = clip != null;
+        public void Stop() => isPlaying = false;
     }
 }

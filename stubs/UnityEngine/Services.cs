@@ -107,7 +107,6 @@ namespace UnityEngine
 
         public static int GetInt(string key, int defaultValue) => Values().TryGetValue(key, out int v) ? v : defaultValue;
         public static void SetInt(string key, int value) => Values()[key] = value;
-        public static bool HasKey(string key) => Values().ContainsKey(key);
         public static void Save() => File.WriteAllLines(path, Values().Select(kv => kv.Key + "=" + kv.Value.ToString(CultureInfo.InvariantCulture)));
         public static void DeleteAll() { values = new Dictionary<string, int>(); Save(); }
     }
