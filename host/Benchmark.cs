@@ -1,6 +1,5 @@
 // The TextMeshPro Benchmark03 example: a scene holding one object with Benchmark03, its public
 // fields set from the arguments, run for its first frame.
-using System.Linq;
 using System.Text;
 using TMPro;
 using TMPro.Examples;
@@ -24,7 +23,7 @@ namespace Host
 
             var labels = new StringBuilder();
             int spawned = 0;
-            foreach (GameObject label in Engine.Objects.ToArray())
+            foreach (GameObject label in Engine.Objects)
             {
                 if (label.GetComponent<TextMeshPro>() is TextMeshPro tmp)
                     labels.Append($"TextMeshPro \"{tmp.text}\" size {tmp.fontSize} colour {tmp.color}\n");

@@ -13,7 +13,9 @@ namespace Host
     {
         public const float FRAME = 1f / 60f;
         public readonly GameScene scene;
-        public bool ended;
+        bool quit;
+        /// <summary>The run is over: quit was typed or the game asked to quit.</summary>
+        public bool ended => quit || Application.quitRequested;
 
         /// <summary>Loads the game scene and runs its first frame.</summary>
         public Session()
@@ -22,11 +24,7 @@ namespace Host
             Frame();
         }
 
-        public void Frame()
-        {
-            Engine.Step(FRAME);
-            if (Application.quitRequested) ended = true;
-        }
+        public void Frame() => Engine.Step(FRAME);
 
         public void Wait(float seconds)
         {
@@ -50,7 +48,7 @@ namespace Host
                 case "swipe": Input.Swipe(new Vector2(Number(words[1]), Number(words[2]))); Frame(); return "";
                 case "tilt": Input.SetAcceleration(new Vector3(Number(words[1]), Number(words[2]), Number(words[3]))); return "";
                 case "show": return Show();
-                case "quit": ended = true; return "";
+                case "quit": quit = true; return "";
             }
             return Press(words[0], words.Length > 1 ? string.Join(" ", words.Skip(1)) : null);
         }
@@ -71,7 +69,6 @@ namespace Host
                     : Convert.ChangeType(Number(arg), type, CultureInfo.InvariantCulture);
             }
             method.Invoke(scene.ui, values);
-            if (Application.quitRequested) ended = true;
             return "";
         }
 

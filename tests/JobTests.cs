@@ -84,7 +84,7 @@ namespace Tests
             Assert.NotEqual(-1, s.WaitFor("go_txt_guidance", "SILENCE", 40));
             s.Wait(60);
             Assert.True(s.Shown("go_txt_guidance"));
-            Assert.Equal("", s.scene.Find("go_txt_guidance").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("", s.Label("go_txt_guidance").text);
         }
 
         [Fact]
@@ -131,7 +131,7 @@ namespace Tests
             Assert.False(s.Shown("pause_menu"));
             Assert.NotEqual("AWARENESS", s.Text("go_txt_guidance"));
             s.Run("restartMeditation");
-            Assert.Equal("AWARENESS", s.scene.Find("go_txt_guidance").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("AWARENESS", s.Label("go_txt_guidance").text);
             s.Do("key Escape", "endGame", "wait 5");
             Assert.Equal("PLAY", s.Text("go_txt_home_play"));
             Assert.Contains("player: hidden", s.Show());
@@ -165,7 +165,7 @@ namespace Tests
             Assert.Equal("ENGLISH", s.Text("go_language_title"));
             s.Do("prevLanguage", "selecttLanguage");
             Assert.Equal(22, PlayerPrefs.GetInt("LANGUAGE", 0));
-            Assert.Equal("TIDAK TERIMA KASIH", s.scene.Find("go_reminder_no").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("TIDAK TERIMA KASIH", s.Label("go_reminder_no").text);
             s.Wait(5);
             Assert.NotEqual("PLAY", s.Text("go_txt_home_play"));
         }
@@ -203,7 +203,7 @@ namespace Tests
             s.Run("switchMusic");
             Assert.Contains("music: off", s.Show());
             Assert.Equal(0, PlayerPrefs.GetInt("GSMUSIC", 1));
-            Assert.Equal("MUSIC OFF", s.scene.Find("go_music").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("MUSIC OFF", s.Label("go_music").text);
         }
 
         [Fact]

@@ -36,12 +36,14 @@ namespace Tests
             foreach (string command in commands) s.Run(command);
         }
 
+        /// <summary>The label's text component, shown or not.</summary>
+        public static TextMeshProUGUI Label(this Session s, string name) => s.scene.Find(name).GetComponent<TextMeshProUGUI>();
+
         /// <summary>The text of a label as shown: null when it is hidden or transparent.</summary>
         public static string Text(this Session s, string name)
         {
-            GameObject go = s.scene.Find(name);
-            var text = go.GetComponent<TextMeshProUGUI>();
-            return go.activeInHierarchy && text.color.a > 0 ? text.text : null;
+            TextMeshProUGUI text = s.Label(name);
+            return text.gameObject.activeInHierarchy && text.color.a > 0 ? text.text : null;
         }
 
         public static bool Shown(this Session s, string name) => s.scene.Find(name).activeInHierarchy;
@@ -63,7 +65,7 @@ namespace Tests
         /// <summary>Steps nextLanguage to the language of that title and selects it.</summary>
         public static void Language(this Session s, string title)
         {
-            var browsed = s.scene.Find("go_language_title").GetComponent<TextMeshProUGUI>();
+            var browsed = s.Label("go_language_title");
             for (int i = 0; i < 23 && browsed.text != title; i++) s.Run("nextLanguage");
             s.Run("selecttLanguage");
         }

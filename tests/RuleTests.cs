@@ -1,7 +1,6 @@
 // The rules the jobs rest on, and the faults seen in play, related cases grouped.
 using System.Linq;
 using Host;
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -9,8 +8,6 @@ namespace Tests
 {
     public class RuleTests
     {
-        static TextMeshProUGUI Label(Session s, string name) => s.scene.Find(name).GetComponent<TextMeshProUGUI>();
-
         static bool EnergyComes(Session s, int motes)
         {
             for (int i = 0; i < 20 * 60; i++, s.Frame())
@@ -81,21 +78,21 @@ namespace Tests
             PlayerPrefs.DeleteAll();
             PlayerPrefs.SetInt("GSACCELERO", 0);
             Session s = Play.Start(fresh: false);
-            Assert.Equal("Joystick Left", Label(s, "go_inputdevice").text);
+            Assert.Equal("Joystick Left", s.Label("go_inputdevice").text);
             Assert.Equal(2, PlayerPrefs.GetInt("GSACCELERO2", 0));
             string[] devices = { "Joystick Right", "Touch", "Accelerometer", "Joystick Left" };
             foreach (string device in devices)
             {
                 s.Run("switchInputDevice");
-                Assert.Equal(device, Label(s, "go_inputdevice").text);
+                Assert.Equal(device, s.Label("go_inputdevice").text);
             }
             s.Run("switchInputDeviceSetting");
-            Assert.Equal("SMALL", Label(s, "go_inputdevicesetting").text);
+            Assert.Equal("SMALL", s.Label("go_inputdevicesetting").text);
             Assert.Equal(0, PlayerPrefs.GetInt("GSJOYSTICK", 9));
             s.Do("switchInputDevice", "switchInputDevice");
-            Assert.Equal("", Label(s, "go_inputdevicesetting").text);
+            Assert.Equal("", s.Label("go_inputdevicesetting").text);
             s.Do("switchInputDevice", "switchInputDeviceSetting", "switchInputDeviceSetting");
-            Assert.Equal("LESS SENSITIVE", Label(s, "go_inputdevicesetting").text);
+            Assert.Equal("LESS SENSITIVE", s.Label("go_inputdevicesetting").text);
             Assert.Equal(0, PlayerPrefs.GetInt("GSACCELEROSENSITIVITY", 9));
             Assert.Equal(1, PlayerPrefs.GetInt("GSACCELERO2", 0));
         }
@@ -104,7 +101,7 @@ namespace Tests
         public void ReminderHoursWrapAndTakeEachLanguagesWords()
         {
             Session s = Play.Home();
-            var yes = Label(s, "go_reminder_yes");
+            var yes = s.Label("go_reminder_yes");
             for (int i = 0; i < 24 && !yes.text.EndsWith(" 11 PM"); i++) s.Run("prevHour");
             s.Do("nextHour", "nextHour");
             Assert.Equal("YES AT 1 AM", yes.text);
@@ -130,7 +127,7 @@ namespace Tests
         public void LanguagesSetTheirFontsDirectionAndArabicShaping()
         {
             Session s = Play.Home();
-            var play = Label(s, "go_txt_home_play");
+            var play = s.Label("go_txt_home_play");
             (string title, string font)[] fonts = {
                 ("RUSSIAN", "FontHV"), ("ARABIC", "FontAR"), ("AFRIKAANS", "FontEX"), ("HINDI", "FontHINDI"),
                 ("THAI", "FontTHAI"), ("GREEK", "FontGREEK"), ("FARSI", "FontAR"), ("CATALAN", "FontEX") };
@@ -141,15 +138,15 @@ namespace Tests
                 Assert.Equal(font == "FontAR", play.isRightToLeftText);
             }
             s.Language("ARABIC");
-            Assert.Equal("FontEX", Label(s, "go_language_title").font.name);
-            Assert.All(new[] { play.text, Label(s, "go_txt_home_settings").text, Label(s, "go_reminder_yes").text }, text =>
+            Assert.Equal("FontEX", s.Label("go_language_title").font.name);
+            Assert.All(new[] { play.text, s.Label("go_txt_home_settings").text, s.Label("go_reminder_yes").text }, text =>
             {
                 Assert.Contains(text, c => c >= '\uFE70' && c <= '\uFEFF');
                 Assert.DoesNotContain(text, c => c >= '\u0621' && c <= '\u064A');
             });
             s.Language("ENGLISH");
             Assert.Equal("PLAY", play.text);
-            Assert.Equal("FontQS", Label(s, "go_txt_howtoplay1").font.name);
+            Assert.Equal("FontQS", s.Label("go_txt_howtoplay1").font.name);
             Assert.False(play.isRightToLeftText);
         }
 

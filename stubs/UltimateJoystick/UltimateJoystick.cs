@@ -17,13 +17,13 @@ public class UltimateJoystick : MonoBehaviour
     // Where UpdatePositioning placed the stick, in screen pixels.
     public Vector2 center;
     public float radius;
-    Vector2 heldOffset;
 
     static readonly List<UltimateJoystick> all = new List<UltimateJoystick>();
 
     public UltimateJoystick() { all.Add(this); }
 
-    public void ResetJoystick() { heldOffset = Vector2.zero; }
+    // The stick holds no state of its own between frames: it reads the touch when asked.
+    public void ResetJoystick() { }
 
     /// <summary>Size is the stick's radius in tenths of the screen's shorter side over two; the
     /// spacings are percents of the screen from the anchored side and from the bottom.</summary>
@@ -42,13 +42,10 @@ public class UltimateJoystick : MonoBehaviour
         foreach (UltimateJoystick stick in all)
         {
             if (stick.destroyed || stick.joystickName != name || !stick.gameObject.activeInHierarchy) continue;
-            stick.heldOffset = Vector2.zero;
-            if (Input.touchCount > 0)
-            {
-                Vector2 offset = (Input.GetTouch(0).position - stick.center) / stick.radius;
-                if (offset.magnitude <= 2f) stick.heldOffset = offset.magnitude > 1f ? offset.normalized : offset;
-            }
-            return stick.heldOffset;
+            if (Input.touchCount == 0) return Vector2.zero;
+            Vector2 offset = (Input.GetTouch(0).position - stick.center) / stick.radius;
+            if (offset.magnitude > 2f) return Vector2.zero;
+            return offset.magnitude > 1f ? offset.normalized : offset;
         }
         return Vector2.zero;
     }

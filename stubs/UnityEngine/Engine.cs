@@ -11,7 +11,7 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
-        static readonly List<(MonoBehaviour owner, IEnumerator routine, float wait)> coroutines = new List<(MonoBehaviour, IEnumerator, float)>();
+        static readonly List<(IEnumerator routine, float wait)> coroutines = new List<(IEnumerator, float)>();
 
         /// <summary>Every object of the world, in the order they were made.</summary>
         public static IReadOnlyList<GameObject> Objects => objects;
@@ -23,14 +23,12 @@ namespace UnityEngine
             coroutines.Clear();
             Input.Clear();
             Application.Clear();
-            Time.time = 0;
         }
 
         /// <summary>Runs one frame that lasts dt seconds.</summary>
         public static void Step(float dt)
         {
             Time.deltaTime = Time.smoothDeltaTime = dt;
-            Time.time += dt;
             List<MonoBehaviour> live = Live();
             foreach (MonoBehaviour mb in live)
                 if (!mb.started) { mb.started = true; Call(mb, "Start"); }
@@ -38,14 +36,14 @@ namespace UnityEngine
                 if (!mb.destroyed && mb.gameObject.activeInHierarchy) Call(mb, "Update");
             for (int i = 0; i < coroutines.Count; i++)
             {
-                var (owner, routine, wait) = coroutines[i];
+                var (routine, wait) = coroutines[i];
                 wait -= dt;
                 if (wait <= 0.0001f)
                 {
                     if (!routine.MoveNext()) { coroutines.RemoveAt(i--); continue; }
                     wait = Wait(routine);
                 }
-                coroutines[i] = (owner, routine, wait);
+                coroutines[i] = (routine, wait);
             }
             Input.EndFrame();
         }
@@ -73,9 +71,9 @@ namespace UnityEngine
             if (!mb.awoken) { mb.awoken = true; Call(mb, "Awake"); }
         }
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+        internal static Coroutine StartCoroutine(IEnumerator routine)
         {
-            if (routine.MoveNext()) coroutines.Add((owner, routine, Wait(routine)));
+            if (routine.MoveNext()) coroutines.Add((routine, Wait(routine)));
             return new Coroutine();
         }
 
@@ -100,7 +98,6 @@ namespace UnityEngine
     {
         public static float deltaTime { get; internal set; }
         public static float smoothDeltaTime { get; internal set; }
-        public static float time { get; internal set; }
     }
 
     public class YieldInstruction { }

@@ -43,7 +43,9 @@ namespace UnityEngine
                 if (c is Transform) continue;
                 var clone = (Component)Activator.CreateInstance(c.GetType());
                 foreach (var field in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
-                    if (field.DeclaringType.IsSubclassOf(typeof(Behaviour)) || field.DeclaringType.IsSubclassOf(typeof(Component)) && field.DeclaringType != typeof(Behaviour) && field.DeclaringType != typeof(MonoBehaviour)) field.SetValue(clone, field.GetValue(c));
+                    // The component's own settings; not its object, name or life-cycle state.
+                    if (field.DeclaringType != typeof(Object) && field.DeclaringType != typeof(Component) && field.DeclaringType != typeof(MonoBehaviour))
+                        field.SetValue(clone, field.GetValue(c));
                 copy.Attach(clone);
             }
             copy.transform.position = position;
@@ -126,7 +128,7 @@ namespace UnityEngine
     {
         internal bool awoken, started;
 
-        public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
+        public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(routine);
     }
 
     public class Transform : Component

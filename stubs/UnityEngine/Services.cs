@@ -32,7 +32,7 @@ namespace UnityEngine
         public static Vector3 acceleration { get; private set; }
         public static bool GetKeyDown(KeyCode key) => keys.Contains(key);
         public static bool GetMouseButtonDown(int button) => buttons.Contains(button);
-        public static int touchCount => (moving.HasValue ? 1 : 0) + (held.HasValue && !moving.HasValue ? 1 : 0);
+        public static int touchCount => moving.HasValue || held.HasValue ? 1 : 0;
         public static Touch GetTouch(int index) => moving ?? held.Value;
 
         // Stand-in only: what the host feeds in. Keys, buttons and a swipe last one frame.
