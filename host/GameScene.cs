@@ -130,8 +130,8 @@ namespace Host
             // The in-game buttons show only in play.
             foreach (string hidden in new[] { "btn_game_reset", "btn_game_restart", "btn_game_quit", "go_game_reset", "btn_htc_reset", "btn_htc_restart" })
                 Find(hidden).SetActive(false);
-            // The guidance sits in the upper part of the screen unless moved to the other side.
-            Find("go_txt_guidance").transform.localPosition = new Vector3(0, 250, 0);
+            // The guidance sits in the lower part of the screen unless moved up, away from the stick.
+            Find("go_txt_guidance").transform.localPosition = new Vector3(0, -250, 0);
         }
 
         string ParentOf(string name)

@@ -219,7 +219,7 @@ namespace Tests
             s.Do("tilt 0 0.2 -1", "wait 1");
             Assert.True(s.PlayerPos().y < -2.5f, s.PlayerPos().ToString());
             Assert.NotEqual(-1, s.WaitFor("go_txt_guidance", "AWARENESS", 40));
-            Assert.True(s.scene.Find("go_txt_guidance").transform.localPosition.y < 0);
+            Assert.True(s.scene.Find("go_txt_guidance").transform.localPosition.y > 0);
         }
 
         [Fact]
