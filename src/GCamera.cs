@@ -22,7 +22,7 @@ public class GCamera : MonoBehaviour {
 	//INSTANCE
 	public static GCamera Instance { get; private set; }
 	
-	public GCamera() {
+	void Awake() {
 		Instance = this;
 	}
 	

@@ -8,7 +8,7 @@ public class GCollisionObject : MonoBehaviour {
 	//INSTANCE
 	public static GCollisionObject Instance { get; private set; }
 	
-	public GCollisionObject() {
+	void Awake() {
 		Instance = this;
 	}
 	

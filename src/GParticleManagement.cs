@@ -127,24 +127,24 @@ public class GParticleManagement
 
 		for (int x = 0; x < penergy.aparticles; x++) {
 
-			// Once the sprite pool is exhausted the loop stops updating even the remaining
-			// particles, so their physics pauses that frame.
-			if (panenergy) {
-				if (penergy.particle [x].isActive ()) {
+			if (penergy.particle [x].isActive ()) {
 
-					GParticle particle = penergy.particle [x];
-					particle.update (deltatime, timespeed, playerpos, playervel, showplayer);
+				GParticle particle = penergy.particle [x];
+				particle.update (deltatime, timespeed, playerpos, playervel, showplayer);
 
-					Vector2 relpos = GCamera.Instance.getRelativePos (particle.getPos ());
-					// The 2-unit margin lets particles just off screen count as on camera, so they
-					// start drawing before they enter view.
-					if (GCamera.Instance.onCamera (relpos, 2f)) {
+				Vector2 relpos = GCamera.Instance.getRelativePos (particle.getPos ());
+				// The 2-unit margin lets particles just off screen count as on camera, so they
+				// start drawing before they enter view.
+				if (GCamera.Instance.onCamera (relpos, 2f)) {
 
-						// Sets the on-camera flag that GParticle.update reads next frame, so
-						// attraction and fading run one frame behind visibility.
-						particle.setOnCamera (true);
+					// Sets the on-camera flag that GParticle.update reads next frame, so
+					// attraction and fading run one frame behind visibility.
+					particle.setOnCamera (true);
 
-						energyparticleisoncamera++;
+					energyparticleisoncamera++;
+					// Once the sprite pool is exhausted the remaining particles still update, but
+					// go undrawn that frame.
+					if (panenergy) {
 						energypool [aenergyactive].SetActive (true);
 
 						float sc = particle.getScale ();
@@ -162,39 +162,37 @@ public class GParticleManagement
 							panenergy = false;
 						}
 					}
-					else {
-						particle.setOnCamera(false);
-					}
+				}
+				else {
+					particle.setOnCamera(false);
 				}
 			}
 		}
 		bool panscene = true;
 		// update scene particles
 		for (int j = 0; j < pscene.aparticles; j++) {
-			if (panscene) {
-				if (pscene.particle [j].isActive ()) {
+			if (pscene.particle [j].isActive ()) {
 
-					GParticle particle = pscene.particle [j];
-					particle.update (deltatime, timespeed, playerpos, playervel, showplayer);
+				GParticle particle = pscene.particle [j];
+				particle.update (deltatime, timespeed, playerpos, playervel, showplayer);
 
-					Vector2 relpos = GCamera.Instance.getRelativePos (particle.getPos ());
-					if (GCamera.Instance.onCamera (relpos, 2f)) {
+				Vector2 relpos = GCamera.Instance.getRelativePos (particle.getPos ());
+				if (panscene && GCamera.Instance.onCamera (relpos, 2f)) {
 
-						scenepool [asceneactive].SetActive (true);
+					scenepool [asceneactive].SetActive (true);
 
-						float sc = particle.getScale ();
-						scenepool [asceneactive].transform.position = new Vector3 (relpos.x, relpos.y, layerposz);
-						// A z scale of 0 is used; for 2D sprites only x and y matter.
-						scenepool [asceneactive].transform.localScale = new Vector3 (sc, sc, 0);
+					float sc = particle.getScale ();
+					scenepool [asceneactive].transform.position = new Vector3 (relpos.x, relpos.y, layerposz);
+					// A z scale of 0 is used; for 2D sprites only x and y matter.
+					scenepool [asceneactive].transform.localScale = new Vector3 (sc, sc, 0);
 
-						afp.setSpriteRenderer(sr_scenepool[asceneactive]);
-						afp.ChangeSprite(particle.getAnimationFrame());
+					afp.setSpriteRenderer(sr_scenepool[asceneactive]);
+					afp.ChangeSprite(particle.getAnimationFrame());
 
-						asceneactive++;
-						if (asceneactive >= A_PARTICLE_SCENE) {
-							Debug.Log ("Not enough scene prefabs available");
-							panscene = false;
-						}
+					asceneactive++;
+					if (asceneactive >= A_PARTICLE_SCENE) {
+						Debug.Log ("Not enough scene prefabs available");
+						panscene = false;
 					}
 				}
 			}

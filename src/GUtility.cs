@@ -8,7 +8,7 @@ public class GUtility : MonoBehaviour {
 	//INSTANCE
 	public static GUtility Instance { get; private set; }
 	
-	public GUtility() {
+	void Awake() {
 		Instance = this;
 	}
 	

@@ -124,19 +124,17 @@ public class Game : MonoBehaviour, IMovable {
 	public static Game Instance { get; private set; }
 	
 	/// <summary>
-	/// Registers the singleton. A second Game replaces Instance after its GameObject is queued for
-	/// destruction.
+	/// Registers the singleton in Awake, once the engine has made the component and its object. A
+	/// second Game replaces Instance after its GameObject is queued for destruction.
 	/// </summary>
-	public Game() {
+	void Awake() {
 		if (Instance != null && Instance != this) {
 			Destroy(this.gameObject);
 		}
 		
 		//set the current instance
 		Instance = this;
-	}
-	
-	void Awake() {
+		
 		gparticle = new GParticleManagement();
 		
 		//CLASS REFERENCE

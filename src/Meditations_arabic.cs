@@ -6,10 +6,7 @@
 public class Meditations_arabic
 {
     /// <summary>
-    /// Awareness script. The pause marker appears here both bare and with leading or trailing
-    /// spaces, as in "[PAUSE] " and " [PAUSE] ", so code that spots markers has to trim an element
-    /// before comparing it with "[PAUSE]". An exact string match would show those elements as text.
-    /// Runs of two markers in a row give a longer silence than a single marker.
+    /// Awareness script. Runs of two markers in a row give a longer silence than a single marker.
     /// </summary>
     public string[] str_meditation_awareness_arabic = new string[]
     {
@@ -30,11 +27,11 @@ public class Meditations_arabic
         "[PAUSE]",
         "راقب ببساطه ",
         "لبا شيء اخر تحتاجه ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "للداخل ",
         "وللخارج ",
-        "[PAUSE] ",
-        "[PAUSE] ",
+        "[PAUSE]",
+        "[PAUSE]",
         "للداخل ",
         " وللخارج ",
         "[PAUSE]",
@@ -45,8 +42,8 @@ public class Meditations_arabic
         "[PAUSE]",
         "شهيق ",
         "زفير ",
-        "[PAUSE] ",
-        " [PAUSE] ",
+        "[PAUSE]",
+        "[PAUSE]",
         "للداخل ",
         "وللخارج ",
         "[PAUSE]",
@@ -126,38 +123,38 @@ public class Meditations_arabic
         "خذ نفسا عميقا مره اخري ",
         "وراقب ايقاع تنفسك ",
         "كن هادئ ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "لا قلق ",
         "لا مشاحنات ",
         "لا ضغط ",
         "دع كل ذلك يذهب بعيدا",
         "[PAUSE]",
         "فقط كن ",
-        "[PAUSE] ",
+        "[PAUSE]",
 
         "اشعر بوجودك ",
         "هذه هي حالتك الطبيعيه ",
         "[PAUSE]",
         "انت موجود هذا كل شيء ",
         "ركز فى انك موجود بالفعل ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "اشعر بحجمك فى هذا العالم الشاسع ",
         "اعطي لنفسك حجمها ",
         "[PAUSE]",
         "كم رائع ان تشعر بقدرك فى هذا الكون ",
         "ان تكون حيا ",
         "ان تكون واعيا ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "انا الوجود ",
         "انا ما انا عليه ",
         "انا هو انا ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "الوجود ",
         "هذا اساس طبيعتك ",
         "انت لك قدرك ",
         "انت تعلم ذلك ",
         "هذا لا يتطلب مني ان اخبرك به ",
-        "[PAUSE] ",
+        "[PAUSE]",
         "اشعر بهذه الحاله من الاعتراف بالذات ",
         "اشعر بانك مخلوق",
         "اشعر بوجودك ",
@@ -202,10 +199,7 @@ public class Meditations_arabic
 
 
     /// <summary>
-    /// Love script. Some elements join the marker and other text in one string, such as "[PAUSE] د"
-    /// and "[PAUSE]د", so they do not equal "[PAUSE]" even after trimming. A consumer that matches
-    /// exactly will show them as phrases. The trailing comma after the last phrase is allowed by C#
-    /// and adds no element.
+    /// Love script. The trailing comma after the last phrase is allowed by C# and adds no element.
     /// </summary>
     public string[] str_meditation_love_arabic = new string[]
     {
@@ -228,7 +222,7 @@ public class Meditations_arabic
         "[PAUSE]",
         "فقط كن ",
         "[PAUSE]",
-        " [PAUSE] ",
+        "[PAUSE]",
         "ابعث بالحب والعطف لنفسك ",
         "تمني لنفسك السعاده",
         "تمني لنفسك السلام ",
@@ -255,7 +249,7 @@ public class Meditations_arabic
         "فلتغمرهم السعاده",
         "فلتذهب عنهم المعاناه ",
         "فليجدو السلام والحب معي ",
-        "[PAUSE] د",
+        "[PAUSE]",
         "[PAUSE]",
         "قل لنفسك ",
         "اتمني لكل شخص اعرفه ",
@@ -282,7 +276,7 @@ public class Meditations_arabic
         "انا اشعر بالحب ينمو داخلي ",
         "واريد ان يشع مني هذا الحب ",
         "يشع فى كل اتجاه ",
-        "[PAUSE]د",
+        "[PAUSE]",
         "فليعم السلام والحب ",
         "وكل المخلوقات تجد السعاده ",
         "ويكونو جميعا فى رخاء ",

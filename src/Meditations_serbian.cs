@@ -22,7 +22,7 @@ public class Meditations_serbian {
 		"[PAUSE]",
 		"udahnite",
 		"i izdahnite",
-		"i izdahnite",
+		"[PAUSE]",
 		"[PAUSE]",
 		"udahnite",
 		"i izdahnite",

@@ -89,7 +89,7 @@ public class Meditations_spain {
 		"[PAUSE]",
 		"puedes traérte tú mismo aquí ",
 		"en cualquier momento que elijas",
-		"[PAUSA]",
+		"[PAUSE]",
 		"solo para disfutar",
 		"solamente respirando",
 		"respirando y siendo tú mismo "

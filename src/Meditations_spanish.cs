@@ -89,7 +89,7 @@ public class Meditations_spanish {
 		"[PAUSE]",
 		"puedes volver aquí",
 		"en cualquier momento que elijas",
-		"[PAUSA]",
+		"[PAUSE]",
 		"solo para disfutar",
 		"solamente respirando",
 		"respira y sé tú"

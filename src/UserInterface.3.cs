@@ -731,8 +731,8 @@ public partial class UserInterface : MonoBehaviour {
             if(txt_home_credits.color.a>0){
                txt_home_credits.color=changeAlpha(txt_home_credits.color,-0.5f*deltatime*0.1f);
                if(showfeedbackred){
-                 img_home_feedback.color=changeAlpha(img_home_feedback.color,-0.5f*deltatime*0.15f);
-                 txt_home_feedback.color=changeAlpha(img_home_feedback.color,-0.5f*deltatime*0.15f);
+                 img_home_feedback_red.color=changeAlpha(img_home_feedback_red.color,-0.5f*deltatime*0.15f);
+                 txt_home_feedback_red.color=changeAlpha(img_home_feedback_red.color,-0.5f*deltatime*0.15f);
                }else{
                  img_home_feedback.color=changeAlpha(img_home_feedback.color,-0.5f*deltatime*0.1f);
                  txt_home_feedback.color=changeAlpha(img_home_feedback.color,-0.5f*deltatime*0.1f);

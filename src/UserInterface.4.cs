@@ -765,7 +765,7 @@ public partial class UserInterface : MonoBehaviour
 		{
 			uJoystick.joystickSize = 2.3f;
 			uJoystick.customSpacing_X = 9f;
-			uJoystick.customTouchSizePos_Y = 16f;
+			uJoystick.customSpacing_Y = 16f;
 		}
 		else
 		{

@@ -390,9 +390,9 @@ public partial class UserInterface : MonoBehaviour {
 	/// </summary>
 	void setLanguage () {
 		gutility.SetPlayerPrefInt("LANGUAGE",selectedlanguage);
-		// The order of these checks matters. Indices 16 to 19 are also at least 8, so they must be
-		// tested before the general range rule that maps to font 1. setFont runs only when the
-		// code actually changes.
+		// The general range rule that maps to font 1 leaves out the script languages (A_HTC and 16
+		// to 19), so a language keeps its own font when it is set again. setFont runs only when
+		// the code actually changes.
 		if(currentfont!=3&&selectedlanguage==A_HTC){
 			currentfont = 3;
 			setFont();
@@ -412,7 +412,7 @@ public partial class UserInterface : MonoBehaviour {
 		if(currentfont!=6&&selectedlanguage==18){
 			currentfont = 6;
 			setFont();
-		}else if(currentfont!=1&&(selectedlanguage>=8)&&selectedlanguage!=15&&selectedlanguage!=20&&selectedlanguage!=22){
+		}else if(currentfont!=1&&(selectedlanguage>=8)&&selectedlanguage!=A_HTC&&(selectedlanguage<16||selectedlanguage>19)&&selectedlanguage!=15&&selectedlanguage!=20&&selectedlanguage!=22){
 			currentfont = 1;
 			setFont();
 		}else if(currentfont!=0&&((selectedlanguage<8)||selectedlanguage==15||selectedlanguage==20||selectedlanguage==22)){

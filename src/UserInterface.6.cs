@@ -18,14 +18,16 @@ public partial class UserInterface : MonoBehaviour
         txt_reminder_back.text = setLTR(ref str_language_back[selectedlanguage]);
         switch (selectedlanguage) {
             case 0: {
-                    // Converts to a 12-hour clock: 15 becomes "3 PM" and 9 stays "9 AM".
+                    // Converts to a 12-hour clock: 15 becomes "3 PM", 9 stays "9 AM", noon is
+                    // "12 PM" and midnight "12 AM".
                     int shour = remindhour;
                     string ampm = " AM";
-                    if (shour > 12||shour==0)
+                    if (shour >= 12)
                     {
-                        if (shour != 0) shour -= 12;
+                        if (shour != 12) shour -= 12;
                         ampm = " PM";
                     }
+                    if (shour == 0) shour = 12;
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + shour.ToString() + ampm;
                 } break;
             case 1: txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + remindhour.ToString() +" uur"; break;
@@ -96,8 +98,8 @@ public partial class UserInterface : MonoBehaviour
                     int shour = remindhour;
                     string tstr_hora = " GODZINA";
                     // Three forms: 1 gives "GODZINA", 2 to 4 give "GODZINY", and 5 or more give
-                    // "GODZINA".
-                    if (shour > 4) tstr_hora = " GODZINA";
+                    // "GODZIN".
+                    if (shour > 4) tstr_hora = " GODZIN";
                     else if (shour > 1) tstr_hora = " GODZINY";
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + remindhour.ToString() + tstr_hora;
                 } break;

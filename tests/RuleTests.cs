@@ -102,8 +102,13 @@ namespace Tests
         {
             Session s = Play.Home();
             var yes = s.Label("go_reminder_yes");
+            for (int i = 0; i < 24 && !yes.text.EndsWith(" 11 AM"); i++) s.Run("nextHour");
+            s.Run("nextHour");
+            Assert.Equal("YES AT 12 PM", yes.text);
             for (int i = 0; i < 24 && !yes.text.EndsWith(" 11 PM"); i++) s.Run("prevHour");
-            s.Do("nextHour", "nextHour");
+            s.Run("nextHour");
+            Assert.Equal("YES AT 12 AM", yes.text);
+            s.Run("nextHour");
             Assert.Equal("YES AT 1 AM", yes.text);
             s.Do("prevHour", "prevHour", "nextHour", "nextHour", "nextHour", "nextHour");
             Assert.Equal("YES AT 3 AM", yes.text);
@@ -138,6 +143,7 @@ namespace Tests
                 Assert.Equal(font == "FontAR", play.isRightToLeftText);
             }
             s.Language("ARABIC");
+            s.Language("ARABIC");
             Assert.Equal("FontEX", s.Label("go_language_title").font.name);
             Assert.All(new[] { play.text, s.Label("go_txt_home_settings").text, s.Label("go_reminder_yes").text }, text =>
             {
@@ -148,6 +154,25 @@ namespace Tests
             Assert.Equal("PLAY", play.text);
             Assert.Equal("FontQS", s.Label("go_txt_howtoplay1").font.name);
             Assert.False(play.isRightToLeftText);
+        }
+
+        [Fact]
+        public void PauseMarkersAreNeverShownAsText()
+        {
+            foreach (var (language, steps) in new[] { ("ESPAÑOL", 0), ("ARABIC", 0), ("ARABIC", 2) })
+            {
+                Session s = Play.Start();
+                s.Language(language);
+                s.Run("doAction meditations");
+                for (int i = 0; i < steps; i++) s.Run("nextMeditation");
+                s.Do("selecttMeditation", "doAction play");
+                for (int i = 0; i < 1200 * 60 && !s.Shown("btn_game_restart"); i++)
+                {
+                    s.Frame();
+                    Assert.DoesNotContain("PAUS", s.Label("go_txt_guidance").text);
+                }
+                Assert.True(s.Shown("btn_game_restart"));
+            }
         }
 
         [Fact]

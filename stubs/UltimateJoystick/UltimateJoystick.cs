@@ -11,7 +11,6 @@ public class UltimateJoystick : MonoBehaviour
     public float joystickSize = 2.5f;
     public float customSpacing_X = 5f;
     public float customSpacing_Y = 20f;
-    public float customTouchSizePos_Y = 50f;
     public Anchor anchor = Anchor.LEFT;
 
     // Where UpdatePositioning placed the stick, in screen pixels.
