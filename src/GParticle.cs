@@ -93,9 +93,9 @@ public class GParticle
 
 	public void setParticle(GIKillable ownerval, int typeval, Vector2 pos, Vector2 vel,  float scaleval=1f,  float angleval = 1f,  int onlayerval = 1, float scalemaxval = 2f) {
 
-		// Type 0 is PT_ENERGY. The static counter is shared by every pool, so at most 50 energy
-		// particles live at once; a request past that is dropped silently.
-		if (typeval == 0 && energyparticlesactive >= ENERGYPARTICLEACTIVEMAX) {
+		// The static counter is shared by every pool, so at most 50 energy particles live at once;
+		// a request past that is dropped silently.
+		if (typeval == PT_ENERGY && energyparticlesactive >= ENERGYPARTICLEACTIVEMAX) {
 			return;
 		}
 
@@ -340,10 +340,10 @@ public class GParticle
 	public Vector2 getPos() {
 		if (type == PT_BUBBLE) {
 			// Displaced by a cosine offset (a horizontal wobble for bubbles, a circular orbit for
-			// energy) with radius DOCOLOR (0.15) around the stored position.
-			return new Vector2 (position.x+cosangle[(int)angle]*DOCOLOR,position.y);
+			// energy) with radius 0.15 around the stored position.
+			return new Vector2 (position.x+cosangle[(int)angle]*0.15f,position.y);
 		} else if (type == PT_ENERGY) {
-			return new Vector2 (position.x+cosangle[(int)angle]*DOCOLOR,position.y+sinangle[(int)angle]*DOCOLOR);
+			return new Vector2 (position.x+cosangle[(int)angle]*0.15f,position.y+sinangle[(int)angle]*0.15f);
 		}
 		return position;
 	}

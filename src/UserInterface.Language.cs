@@ -5,31 +5,31 @@ using TMPro;
 public partial class UserInterface : MonoBehaviour {
 
 	/// <summary>
-	/// Maps currentfont to fonts. Code 1 uses FontHV everywhere, 3 and 7 share FontAR, 4, 5 and 6
-	/// each have one script font, and any other code uses three separate fonts (FontEX, FontQS,
-	/// FontAV) for body, header and small text.
+	/// Maps currentfont to fonts. FONT_EASTERN uses FontHV everywhere, FONT_ARABIC and FONT_FARSI
+	/// share FontAR, FONT_HINDI, FONT_THAI and FONT_GREEK each have one script font, and any other
+	/// code uses three separate fonts (FontEX, FontQS, FontAV) for body, header and small text.
 	/// </summary>
 	void setFont () {
 		TMP_FontAsset fontmain,headerfont,smallfont;
-		if(currentfont==1){
+		if(currentfont==FONT_EASTERN){
 			fontmain = FontHV;
 			headerfont = FontHV;
 			smallfont = FontHV;
 		}
-		else if(currentfont==3||currentfont==7){
+		else if(currentfont==FONT_ARABIC||currentfont==FONT_FARSI){
 			fontmain = FontAR;
 			headerfont = FontAR;
 			smallfont = FontAR;
 		}
-		else if(currentfont==4){
+		else if(currentfont==FONT_HINDI){
 			fontmain = FontHINDI;
 			headerfont = FontHINDI;
 			smallfont = FontHINDI;
-		}else if(currentfont==5){
+		}else if(currentfont==FONT_THAI){
 			fontmain = FontTHAI;
 			headerfont = FontTHAI;
 			smallfont = FontTHAI;
-		}else if(currentfont==6){
+		}else if(currentfont==FONT_GREEK){
 			fontmain = FontGREEK;
 			headerfont = FontGREEK;
 			smallfont = FontGREEK;
@@ -70,9 +70,9 @@ public partial class UserInterface : MonoBehaviour {
 		txt_language_select.font = fontmain; 
 		
 		// The language title and error labels show text in the language being browsed
-		// (currentlanguage), not the selected one. So for code 3 they use FontEX instead of
-		// FontAR.
-		if(currentfont==3){
+		// (currentlanguage), not the selected one. So for FONT_ARABIC they use FontEX instead
+		// of FontAR.
+		if(currentfont==FONT_ARABIC){
 			txt_language_title.font = FontEX;
 			txt_language_info.font = FontEX;
 			txt_language_error.font = FontEX;
@@ -87,9 +87,9 @@ public partial class UserInterface : MonoBehaviour {
 		txt_theme_select.font = fontmain;
 		txt_theme_select.font = fontmain; 
 		
-		// The theme title is looked up by theme only, not by language, so for code 3 it also uses
-		// FontEX.
-		if(currentfont==3){
+		// The theme title is looked up by theme only, not by language, so for FONT_ARABIC it also
+		// uses FontEX.
+		if(currentfont==FONT_ARABIC){
 			txt_theme_title.font = FontEX;
 		}else{
 			txt_theme_title.font = fontmain; 
@@ -161,7 +161,7 @@ public partial class UserInterface : MonoBehaviour {
 	
 		// Both branches set every listed label, so switching from a right-to-left language back to
 		// another language clears the flag.
-		if(currentfont==3||currentfont==7){
+		if(currentfont==FONT_ARABIC||currentfont==FONT_FARSI){
 			txt_home_play.isRightToLeftText = true;
 			txt_home_settings.isRightToLeftText = true;
 			txt_home_feedback.isRightToLeftText = true;
@@ -368,11 +368,11 @@ public partial class UserInterface : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Passes text through EasyArabicCore.CorrectTextMeshPro only for font codes 3 and 7. All other
-	/// languages get the string back unchanged.
+	/// Passes text through EasyArabicCore.CorrectTextMeshPro only for FONT_ARABIC and FONT_FARSI.
+	/// All other languages get the string back unchanged.
 	/// </summary>
 	string setLTR(string s){
-		if(currentfont==3||currentfont==7)s = EasyArabicCore.CorrectTextMeshPro(s,0);
+		if(currentfont==FONT_ARABIC||currentfont==FONT_FARSI)s = EasyArabicCore.CorrectTextMeshPro(s,0);
 		return s;
 	}
 	/// <summary>
@@ -380,7 +380,7 @@ public partial class UserInterface : MonoBehaviour {
 	/// corrects the original text again, so repeated language switches never correct it twice.
 	/// </summary>
 	string setLTR(ref string s){
-		if(currentfont==3||currentfont==7)return EasyArabicCore.CorrectTextMeshPro(s,0);
+		if(currentfont==FONT_ARABIC||currentfont==FONT_FARSI)return EasyArabicCore.CorrectTextMeshPro(s,0);
 		return s;
 	}
 	
@@ -390,33 +390,33 @@ public partial class UserInterface : MonoBehaviour {
 	/// </summary>
 	void setLanguage () {
 		gutility.SetPlayerPrefInt("LANGUAGE",selectedlanguage);
-		// The general range rule that maps to font 1 leaves out the script languages (A_HTC and 16
-		// to 19), so a language keeps its own font when it is set again. setFont runs only when
+		// The general range rule that maps to FONT_EASTERN leaves out the script languages (11 and
+		// 16 to 19), so a language keeps its own font when it is set again. setFont runs only when
 		// the code actually changes.
-		if(currentfont!=3&&selectedlanguage==A_HTC){
-			currentfont = 3;
+		if(currentfont!=FONT_ARABIC&&selectedlanguage==11){
+			currentfont = FONT_ARABIC;
 			setFont();
 		}else 
-		if(currentfont!=7&&selectedlanguage==19){
-			currentfont = 7;
+		if(currentfont!=FONT_FARSI&&selectedlanguage==19){
+			currentfont = FONT_FARSI;
 			setFont();
 		}else 
-		if(currentfont!=4&&selectedlanguage==16){
-			currentfont = 4;
+		if(currentfont!=FONT_HINDI&&selectedlanguage==16){
+			currentfont = FONT_HINDI;
 			setFont();
 		}else 
-		if(currentfont!=5&&selectedlanguage==17){
-			currentfont = 5;
+		if(currentfont!=FONT_THAI&&selectedlanguage==17){
+			currentfont = FONT_THAI;
 			setFont();
 		}else 
-		if(currentfont!=6&&selectedlanguage==18){
-			currentfont = 6;
+		if(currentfont!=FONT_GREEK&&selectedlanguage==18){
+			currentfont = FONT_GREEK;
 			setFont();
-		}else if(currentfont!=1&&(selectedlanguage>=8)&&selectedlanguage!=A_HTC&&(selectedlanguage<16||selectedlanguage>19)&&selectedlanguage!=15&&selectedlanguage!=20&&selectedlanguage!=22){
-			currentfont = 1;
+		}else if(currentfont!=FONT_EASTERN&&(selectedlanguage>=EASTERNLANGUAGESFROM)&&selectedlanguage!=11&&(selectedlanguage<16||selectedlanguage>19)&&selectedlanguage!=15&&selectedlanguage!=20&&selectedlanguage!=22){
+			currentfont = FONT_EASTERN;
 			setFont();
-		}else if(currentfont!=0&&((selectedlanguage<8)||selectedlanguage==15||selectedlanguage==20||selectedlanguage==22)){
-			currentfont = 0;
+		}else if(currentfont!=FONT_LATIN&&((selectedlanguage<EASTERNLANGUAGESFROM)||selectedlanguage==15||selectedlanguage==20||selectedlanguage==22)){
+			currentfont = FONT_LATIN;
 			setFont();
 		}
 		
@@ -472,25 +472,25 @@ public partial class UserInterface : MonoBehaviour {
 		}else{
 			// Meditation tables hold 7 entries per language, while browsing only reaches 0 to 4.
 			// For example, meditation 3 in language 2 reads index 3+7*2 = 17.
-			txt_meditations_select.text = setLTR(ref str_meditation_select[currentmeditation+7*selectedlanguage]);
+			txt_meditations_select.text = setLTR(ref str_meditation_select[currentmeditation+AMEDITATIONS*selectedlanguage]);
 		}
 		
-		txt_meditations_title.text = setLTR(ref str_meditation_title[currentmeditation+7*selectedlanguage]);
-		txt_meditations_info.text = setLTR(ref str_meditation_info[currentmeditation+7*selectedlanguage]);
-		txt_meditations_error.text = setLTR(ref  str_meditation_error[currentmeditation+7*selectedlanguage]);
+		txt_meditations_title.text = setLTR(ref str_meditation_title[currentmeditation+AMEDITATIONS*selectedlanguage]);
+		txt_meditations_info.text = setLTR(ref str_meditation_info[currentmeditation+AMEDITATIONS*selectedlanguage]);
+		txt_meditations_error.text = setLTR(ref  str_meditation_error[currentmeditation+AMEDITATIONS*selectedlanguage]);
 		txt_meditations_expand.text = setLTR(ref str_language_moregames[selectedlanguage]);
 		
 		txt_language_back.text = setLTR(ref str_language_back[selectedlanguage]);
-		// For font codes 3 and 7 the select label uses these literal strings instead of the table,
+		// For FONT_ARABIC and FONT_FARSI the select label uses these literal strings instead of the table,
 		// so the label stays in the selected script whichever language is being browsed.
-		if(currentfont==3){
+		if(currentfont==FONT_ARABIC){
 			if(currentlanguage==selectedlanguage){
 				txt_language_select.text = setLTR("تم الاختيار");
 			}else{
 				txt_language_select.text = setLTR("اختر");
 			}
 		}else
-			if(currentfont==7){
+			if(currentfont==FONT_FARSI){
 			if(currentlanguage==selectedlanguage){
 				txt_language_select.text = setLTR("انتخاب شده");
 			}else{
@@ -516,11 +516,11 @@ public partial class UserInterface : MonoBehaviour {
 		}else{
 			// Theme tables hold 4 entries per language. For example, theme 2 in language 3 reads
 			// index 2+4*3 = 14.
-			txt_theme_select.text = setLTR(ref str_theme_select[currenttheme+4*selectedlanguage]);
+			txt_theme_select.text = setLTR(ref str_theme_select[currenttheme+ATHEMES*selectedlanguage]);
 		}
 		txt_theme_title.text = setLTR(ref str_theme_title[currenttheme]);
-		txt_theme_info.text =setLTR(ref   str_theme_info[currenttheme+4*selectedlanguage]);
-		txt_theme_error.text = setLTR(ref str_theme_error[currenttheme+4*selectedlanguage]);
+		txt_theme_info.text =setLTR(ref   str_theme_info[currenttheme+ATHEMES*selectedlanguage]);
+		txt_theme_error.text = setLTR(ref str_theme_error[currenttheme+ATHEMES*selectedlanguage]);
 		txt_theme_expand.text = setLTR(ref str_language_moregames[selectedlanguage]);
 		
 		txt_pause_continue.text = setLTR(ref str_language_continue[selectedlanguage]);
@@ -625,12 +625,12 @@ public partial class UserInterface : MonoBehaviour {
 		if(currentmeditation==selectedmeditation){
 			txt_meditations_select.text =setLTR(ref str_language_selected[selectedlanguage]);
 		}else{
-			txt_meditations_select.text = setLTR(ref str_meditation_select[currentmeditation+7*selectedlanguage]);
+			txt_meditations_select.text = setLTR(ref str_meditation_select[currentmeditation+AMEDITATIONS*selectedlanguage]);
 		}
 		
-		txt_meditations_title.text = setLTR(ref str_meditation_title[currentmeditation+7*selectedlanguage]);
-		txt_meditations_info.text = setLTR(ref str_meditation_info[currentmeditation+7*selectedlanguage]);
-		txt_meditations_error.text = setLTR(ref str_meditation_error[currentmeditation+7*selectedlanguage]);
+		txt_meditations_title.text = setLTR(ref str_meditation_title[currentmeditation+AMEDITATIONS*selectedlanguage]);
+		txt_meditations_info.text = setLTR(ref str_meditation_info[currentmeditation+AMEDITATIONS*selectedlanguage]);
+		txt_meditations_error.text = setLTR(ref str_meditation_error[currentmeditation+AMEDITATIONS*selectedlanguage]);
 		
 		// Rebind resets each animator so the labels replay their entry animation on every step.
 		txt_meditations_select.GetComponent<Animator>().Rebind();
@@ -645,7 +645,7 @@ public partial class UserInterface : MonoBehaviour {
 		currenttheme=currenttheme+1;
 		// Themes cycle through 0 to 3, matching the 4 entries per language in the theme tables and
 		// theme_imgs.
-		if(currenttheme>=4){
+		if(currenttheme>=ATHEMES){
 			currenttheme = 0;
 		}
 		updateThemesScreen();
@@ -658,7 +658,7 @@ public partial class UserInterface : MonoBehaviour {
 			
 			// Theme 1 opens a store page through Application.OpenURL instead of starting a
 			// session. The other available themes restart the intro.
-			if(currenttheme==1){
+			if(currenttheme==THEME_FOREST){
 				Application.OpenURL ("market://details?id=com.example.EnchantedForest");
 			}else{
 				
@@ -682,11 +682,11 @@ public partial class UserInterface : MonoBehaviour {
 		if(currenttheme==selectedtheme){
 			txt_theme_select.text =setLTR(ref str_language_selected[selectedlanguage]);
 		}else{
-			txt_theme_select.text = setLTR(ref str_theme_select[currenttheme+4*selectedlanguage]);
+			txt_theme_select.text = setLTR(ref str_theme_select[currenttheme+ATHEMES*selectedlanguage]);
 		}
 		txt_theme_title.text = setLTR(ref str_theme_title[currenttheme]);
-		txt_theme_info.text = setLTR(ref str_theme_info[currenttheme+4*selectedlanguage]);
-		txt_theme_error.text = setLTR(ref str_theme_error[currenttheme+4*selectedlanguage]);
+		txt_theme_info.text = setLTR(ref str_theme_info[currenttheme+ATHEMES*selectedlanguage]);
+		txt_theme_error.text = setLTR(ref str_theme_error[currenttheme+ATHEMES*selectedlanguage]);
 		
 		txt_theme_select.GetComponent<Animator>().Rebind();
 		txt_theme_error.GetComponent<Animator>().Rebind();

@@ -141,7 +141,7 @@ public partial class UserInterface : MonoBehaviour
                     else if (shour == 8) tstr_hora = "แปดโมง";
                     else if (shour == 9) tstr_hora = "เก้าโมง";
                     else if (shour == 10) tstr_hora = "สิบโมง";
-                    else if (shour == A_HTC) tstr_hora = " สิบเอ็ดโมง";
+                    else if (shour == 11) tstr_hora = " สิบเอ็ดโมง";
                     else if (shour == 12) tstr_hora = "เที่ยง";
                     else if (shour == 13) tstr_hora = "บ่ายโมง";
                     else if (shour == 14) tstr_hora = "บ่ายสอง";
@@ -153,7 +153,7 @@ public partial class UserInterface : MonoBehaviour
                     else if (shour == 20) tstr_hora = "สองทุ่ม";
                     else if (shour == 21) tstr_hora = "สามทุ่ม";
                     else if (shour == 22) tstr_hora = "สี่ทุ่ม";
-                    else if (shour == ALANGUAGES) tstr_hora = "ห้าทุ่ม";
+                    else if (shour == 23) tstr_hora = "ห้าทุ่ม";
 
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + tstr_hora;
                 } break;
@@ -198,20 +198,20 @@ public partial class UserInterface : MonoBehaviour
         txt_reminder_no = go_reminder_no.GetComponent<TextMeshProUGUI>();
     }
     public void nextHour() {
-        // Wraps from above ALANGUAGES back to 0, so stepping forward cycles without end.
+        // Wraps from above 23 back to 0, so stepping forward cycles without end.
         remindhour++;
-        if (remindhour > ALANGUAGES) {
+        if (remindhour > 23) {
             remindhour = 0;
         }
         updateReminder();
     }
     public void prevHour()
     {
-        // Going below 0 wraps to ALANGUAGES, mirroring nextHour.
+        // Going below 0 wraps to 23, mirroring nextHour.
         remindhour --;
         if (remindhour < 0)
         {
-            remindhour = ALANGUAGES;
+            remindhour = 23;
         }
         updateReminder();
     }

@@ -405,7 +405,7 @@ public partial class UserInterface : MonoBehaviour
 	{
 		if (selectedmeditation == 4)
 		{
-			return id == 0 ? str_meditation_title[selectedmeditation + 7 * selectedlanguage] : string.Empty;
+			return id == 0 ? str_meditation_title[selectedmeditation + AMEDITATIONS * selectedlanguage] : string.Empty;
 		}
 		string[] script = getMeditationScripts()[selectedmeditation];
 		if (id < script.Length)
@@ -936,9 +936,9 @@ public partial class UserInterface : MonoBehaviour
 
 	private void updateLanguageScreen()
 	{
-		// Fonts 3 and 7 use the literal right-to-left labels shown here instead of the
-		// str_language_select tables.
-		if (currentfont == 3)
+		// FONT_ARABIC and FONT_FARSI use the literal right-to-left labels shown here instead of
+		// the str_language_select tables.
+		if (currentfont == FONT_ARABIC)
 		{
 			if (currentlanguage == selectedlanguage)
 			{
@@ -949,7 +949,7 @@ public partial class UserInterface : MonoBehaviour
 				txt_language_select.text = setLTR("اختر");
 			}
 		}
-		else if (currentfont == 7)
+		else if (currentfont == FONT_FARSI)
 		{
 			if (currentlanguage == selectedlanguage)
 			{
