@@ -18,7 +18,7 @@ public class GAudio : MonoBehaviour {
 	AudioSource audiosource;
 	
 	void Awake() {
-		audiosource = base.gameObject.AddComponent<AudioSource>();
+		audiosource = gameObject.AddComponent<AudioSource>();
 		audiosource.loop = true;
 		audiosource.volume = VOLUME_IDLE;
 	}

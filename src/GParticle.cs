@@ -320,7 +320,7 @@ public class GParticle
 				if (enemy.doHit(owner)) {
 					
 					owner.addScore(5);
-					doBulletHit((Vector2) enemy.getPos(), enemy.getAngle(), owner.isThePlayer ()); 
+					doBulletHit(enemy.getPos(), enemy.getAngle(), owner.isThePlayer ()); 
 				}
 			}
 		}

@@ -79,20 +79,17 @@ public class GParticleManagement
 		afp = afpval;
 
 		for (int a = 0; a < A_PARTICLE_ENERGY; a++) {
-			energypool[a] = UnityEngine.Object.Instantiate(prefab_particle, new Vector2(0, 0), Quaternion.identity) as GameObject;
+			energypool[a] = UnityEngine.Object.Instantiate(prefab_particle, new Vector2(0, 0), Quaternion.identity);
 			energypool[a].transform.parent = layer_particles.transform;
 			energypool[a].SetActive(false);
-			// This new SpriteRenderer is replaced right away by the component from the instance.
-			sr_energypool[a] = new SpriteRenderer();
 			sr_energypool[a] = energypool[a].GetComponent<SpriteRenderer>();
 		}
 
 
 		for (int b = 0; b < A_PARTICLE_SCENE; b++) {
-			scenepool[b] = UnityEngine.Object.Instantiate(prefab_particle, new Vector2(0, 0), Quaternion.identity) as GameObject;
+			scenepool[b] = UnityEngine.Object.Instantiate(prefab_particle, new Vector2(0, 0), Quaternion.identity);
 			scenepool[b].transform.parent = layer_particles.transform;
 			scenepool[b].SetActive(false);
-			sr_scenepool[b] = new SpriteRenderer();
 			sr_scenepool[b] = scenepool[b].GetComponent<SpriteRenderer>();
 		}
 

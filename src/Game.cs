@@ -138,11 +138,11 @@ public class Game : MonoBehaviour, IMovable {
 		gparticle = new GParticleManagement();
 		
 		//CLASS REFERENCE
-		gui = base.gameObject.GetComponent<UserInterface>();
-		gaudio = base.gameObject.GetComponent<GAudio>();
-		gutility = base.gameObject.GetComponent<GUtility>();
-		gcamera = base.gameObject.GetComponent<GCamera>();
-		gcollision = base.gameObject.GetComponent<GCollisionObject>();
+		gui = gameObject.GetComponent<UserInterface>();
+		gaudio = gameObject.GetComponent<GAudio>();
+		gutility = gameObject.GetComponent<GUtility>();
+		gcamera = gameObject.GetComponent<GCamera>();
+		gcollision = gameObject.GetComponent<GCollisionObject>();
 
 		//sync to every vertical blank
 		QualitySettings.vSyncCount = 1;
@@ -538,8 +538,7 @@ public class Game : MonoBehaviour, IMovable {
 		}
 				
 		//CAUSTICS
-		Vector3 up = (Vector3)new Vector2(0f, lowerlimit + 0.7f);
-		up = (Vector3)gcamera.getRelativePos((Vector2)up);
+		Vector3 up = gcamera.getRelativePos(new Vector2(0f, lowerlimit + 0.7f));
 		for (int i=0; i<A_CAUSTICS; i++) {
 			setCausticPosition(i, up);
 		}
@@ -560,8 +559,7 @@ public class Game : MonoBehaviour, IMovable {
 		// The parallax offset comes from where a fixed world point lands on screen. It is scaled
 		// by 0.35 horizontally and 0.5 vertically. The background receives the same offset on
 		// every call, so calling this once per godray gives the same result as calling it once.
-		Vector3 rel = (Vector3)new Vector2(0, -0.5f);
-		rel = (Vector3)gcamera.getRelativePos((Vector2)rel);
+		Vector3 rel = gcamera.getRelativePos(new Vector2(0, -0.5f));
 		rel.x *= 0.35f;
 		rel.y *= 0.5f;
 		 

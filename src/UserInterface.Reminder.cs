@@ -49,7 +49,6 @@ public partial class UserInterface : MonoBehaviour
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + remindhour.ToString() + tstr_hora;
                 }break;
 	    case 5: {
-                    int shour = remindhour;
                     string tstr_hora = " Uhr";
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + remindhour.ToString() + tstr_hora;
 		}break;
@@ -158,13 +157,11 @@ public partial class UserInterface : MonoBehaviour
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] + tstr_hora;
                 } break;
             case 18: {
-                    int shour = remindhour;
                     string tstr_hora = "Η ΩΡΑ";
 
                     txt_reminder_yes.text = str_reminder_yes[selectedlanguage] +remindhour.ToString()+ tstr_hora;
                 } break;
             case 19: {
-                    int shour = remindhour;
                     string tstr_hora = " ساعت";
                     txt_reminder_yes.text =setLTR(str_reminder_yes[selectedlanguage]+ remindhour.ToString() + tstr_hora);
                 } break;

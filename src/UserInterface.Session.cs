@@ -534,8 +534,7 @@ public partial class UserInterface : MonoBehaviour
 		switchMusic(false);
 		// Preferences holding a saved GSACCELERO of false are moved to the integer GSACCELERO2
 		// with joystick mode 2. The old key is then set to true, so this runs only once.
-		bool test = gutility.GetPlayerPrefBool("GSACCELERO", true);
-		if (!test)
+		if (!gutility.GetPlayerPrefBool("GSACCELERO", true))
 		{
 			accelero = 2;
 			gutility.SetPlayerPrefBool("GSACCELERO", true);
@@ -825,24 +824,22 @@ public partial class UserInterface : MonoBehaviour
 		{
 			if (calibrated)
 			{
+				// The tilt offset is clamped to ±maxTiltDeviceAngle before scaling by 15 and
+				// the sensitivity. For example, an offset of 0.1 at sensitivity 0.5 gives a
+				// move of 0.75.
+				float movefactor = Mathf.Clamp(zeroAc.x - Input.acceleration.normalized.x, -maxTiltDeviceAngle, maxTiltDeviceAngle);
+				inputstate.move.x = -movefactor * 15f * accelerosensitivityvalue;
+				movefactor = Mathf.Clamp(zeroAc.y - Input.acceleration.normalized.y, -maxTiltDeviceAngle, maxTiltDeviceAngle);
+				// When z is above 0.2 the device faces the other way, so the x direction is
+				// inverted and the y sign is flipped.
+				if (Input.acceleration.normalized.z > 0.2)
 				{
-					// The tilt offset is clamped to ±maxTiltDeviceAngle before scaling by 15 and
-					// the sensitivity. For example, an offset of 0.1 at sensitivity 0.5 gives a
-					// move of 0.75.
-					float movefactor = Mathf.Clamp(zeroAc.x - Input.acceleration.normalized.x, -maxTiltDeviceAngle, maxTiltDeviceAngle);
-					inputstate.move.x = -movefactor * 15f * accelerosensitivityvalue;
-					movefactor = Mathf.Clamp(zeroAc.y - Input.acceleration.normalized.y, -maxTiltDeviceAngle, maxTiltDeviceAngle);
-					// When z is above 0.2 the device faces the other way, so the x direction is
-					// inverted and the y sign is flipped.
-					if (Input.acceleration.normalized.z > 0.2)
-					{
-						inputstate.move.x *= -1.0f;
-						inputstate.move.y = movefactor * 15f * accelerosensitivityvalue;
-					}
-					else
-					{
-						inputstate.move.y = -movefactor * 15f * accelerosensitivityvalue;
-					}
+					inputstate.move.x *= -1.0f;
+					inputstate.move.y = movefactor * 15f * accelerosensitivityvalue;
+				}
+				else
+				{
+					inputstate.move.y = -movefactor * 15f * accelerosensitivityvalue;
 				}
 			}
 		}

@@ -33,9 +33,9 @@ namespace UnityEngine
             }
         }
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            var source = (GameObject)original;
+            var source = original as GameObject;
             var copy = new GameObject(source.name + "(Clone)");
             copy.SetActive(false);
             foreach (Component c in source.components)
@@ -51,7 +51,7 @@ namespace UnityEngine
             copy.transform.position = position;
             copy.transform.rotation = rotation;
             copy.SetActive(source.activeSelf);
-            return copy;
+            return copy as T;
         }
     }
 
