@@ -39,7 +39,7 @@ public class GParticle
 	private float scale;
 	private float scalemax;
 	private float scalespeed;
-	private float rotatepeed;
+	private float rotatespeed;
 	private float attraction;
 	private float attractionsphere = 7f;
 	private float attractionspeed = 0.1f;
@@ -125,7 +125,7 @@ public class GParticle
 				anim = 1;
 				scale = GUtility.Instance.randomNumber (0.25f,0.75f);
 
-				rotatepeed = GUtility.Instance.randomNumber (85f, 100f);
+				rotatespeed = GUtility.Instance.randomNumber (85f, 100f);
 				// Rise speed scales with size, e.g. scale 0.5 gives a vertical speed between 0.75
 				// and 1.5 units per second.
 				velocity = new Vector2 (0f, GUtility.Instance.randomNumber (scale * 3f, scale * 1.5f));
@@ -150,7 +150,7 @@ public class GParticle
 				anim = 2;
 				angle = GUtility.Instance.randomNumber (0f, 359f);
 
-				rotatepeed = GUtility.Instance.randomNumber (85f, 100f);
+				rotatespeed = GUtility.Instance.randomNumber (85f, 100f);
 				
 				scale = GUtility.Instance.randomNumber (0.5f, 1f);
 				velocity = Vector2.zero; 
@@ -172,15 +172,12 @@ public class GParticle
 	public void update(float deltatime, float timespeed, Vector2 playerpos, Vector2 playervel, bool showplayer) {
 
 		if (active) {
-			// Frame-rate scaling normalized to 50 updates per second.
-			float delta = deltatime * 50f * timespeed;
-
 			switch (type)
 			{
 				case PT_BUBBLE:
 
 					position += velocity * deltatime * timespeed;
-					angle += deltatime * rotatepeed;
+					angle += deltatime * rotatespeed;
 					// Wrap to 0 rather than subtracting 360 so the angle stays a valid index into
 					// the cosine and sine tables.
 					if (angle >= 360f) {
@@ -196,7 +193,7 @@ public class GParticle
 
 				case PT_ENERGY:
 
-					angle += deltatime * rotatepeed;
+					angle += deltatime * rotatespeed;
 					if (angle >= 360f) {
 						angle = 0;
 					}

@@ -144,7 +144,6 @@ public class GParticleManagement
 					if (panenergy) {
 						energypool [aenergyactive].SetActive (true);
 
-						float sc = particle.getScale ();
 						energypool [aenergyactive].transform.position = new Vector3 (relpos.x, relpos.y, layerposz);
 
 						// Setting the color through .material gives each renderer its own material

@@ -433,16 +433,16 @@ public partial class UserInterface : MonoBehaviour {
 		// str_language_inputdevice holds 4 entries per language. accelero 2, 3 and 4 map to slots
 		// 0, 1 and 3, and any other value maps to slot 2. For example, language 2 with accelero 3
 		// reads index 2*4+1 = 9.
-		int n=2;
+		int deviceindex=2;
 		if(accelero==2){
-			n=0;
+			deviceindex=0;
 		}else if(accelero==3){
-			n=1;
+			deviceindex=1;
 		}else if(accelero==4){
-			n=3;
+			deviceindex=3;
 		}
 		
-		txt_inputdevice.text = setLTR(ref str_language_inputdevice[selectedlanguage*4+n]);
+		txt_inputdevice.text = setLTR(ref str_language_inputdevice[selectedlanguage*4+deviceindex]);
 		// Sensitivity and joystick tables hold 3 entries per language, so accelerosensitivity and
 		// joysticksize must stay within 0 to 2. Other accelero values leave the label empty.
 		if(accelero==1)
@@ -455,10 +455,10 @@ public partial class UserInterface : MonoBehaviour {
 		// The sfx table holds 3 entries per language and the music table holds 2. The music slot
 		// is 1 when music is on and 0 when it is off.
 		txt_sfx.text = setLTR(ref str_language_sfx[selectedlanguage*3+sfx]);
-		int n2 = 0;
-		if(music)n2 = 1;
+		int musicindex = 0;
+		if(music)musicindex = 1;
 		
-		txt_music.text = setLTR(ref str_language_music[selectedlanguage*2+n2]);
+		txt_music.text = setLTR(ref str_language_music[selectedlanguage*2+musicindex]);
 		txt_audiocontrols_back.text = setLTR(ref str_language_back[selectedlanguage]);
 		
 		txt_calibrate_howto.text = setLTR(ref str_language_calibrate_howto[selectedlanguage]);
@@ -524,7 +524,7 @@ public partial class UserInterface : MonoBehaviour {
 		txt_theme_expand.text = setLTR(ref str_language_moregames[selectedlanguage]);
 		
 		txt_pause_continue.text = setLTR(ref str_language_continue[selectedlanguage]);
-		txt_pause_endsession.text = setLTR(ref str_anguage_endsession[selectedlanguage]);
+		txt_pause_endsession.text = setLTR(ref str_language_endsession[selectedlanguage]);
 		
 		txt_settings_back.text = setLTR(ref str_language_back[selectedlanguage]);
 		txt_settings_meditations.text = setLTR(ref str_language_meditations[selectedlanguage]);

@@ -112,7 +112,7 @@ public partial class UserInterface : MonoBehaviour {
       }
 
       // Update User Interface
-      updatInterface();
+      updateInterface();
 
 
       // Update game object
@@ -179,7 +179,7 @@ public partial class UserInterface : MonoBehaviour {
          go_current_menu = pause_menu;
        }else if (String.Compare(menu,"feedback",false)==0){
          startHideTitle();
-         opendfeedbackscreen = true;
+         openedfeedbackscreen = true;
          // This is stored so later launches know the feedback screen has been opened.
          gutility.SetPlayerPrefBool("OPENEDFEEDBACK", true);
          go_current_menu = feedback_menu;
@@ -408,7 +408,7 @@ public partial class UserInterface : MonoBehaviour {
     endMeditation();
    }
 
-   public void updatInterface(){
+   public void updateInterface(){
      doIntro();
      doOutro();
      doHowToPlay();

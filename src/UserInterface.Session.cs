@@ -548,7 +548,7 @@ public partial class UserInterface : MonoBehaviour
 		joysticksize = gutility.GetPlayerPrefInt("GSJOYSTICK", 2);
 		accelerosensitivity = gutility.GetPlayerPrefInt("GSACCELEROSENSITIVITY", 1);
 		switchInputDevice(false);
-		opendfeedbackscreen = gutility.GetPlayerPrefBool("OPENEDFEEDBACK", false);
+		openedfeedbackscreen = gutility.GetPlayerPrefBool("OPENEDFEEDBACK", false);
 		openedratescreen = gutility.GetPlayerPrefBool("OPENEDRATE", false);
 
 		ameditationsdone = gutility.GetPlayerPrefInt("AMEDITATIONSDONE", 0);

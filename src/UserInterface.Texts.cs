@@ -1000,7 +1000,7 @@ public partial class UserInterface : MonoBehaviour
     /// <summary>
     /// Pause menu label that ends the meditation session, one entry per language index.
     /// </summary>
-    string[] str_anguage_endsession = { "End session",
+    string[] str_language_endsession = { "End session",
                                     "Sessie eindigen",
                                     "Terminer la session",
                                     "Finalizar sessão",

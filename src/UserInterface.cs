@@ -379,7 +379,7 @@ public partial class UserInterface : MonoBehaviour
     private const float clrstep = 0.5f;
 
     private bool showfeedbackred;
-    private bool opendfeedbackscreen;
+    private bool openedfeedbackscreen;
     private bool openedratescreen;
     private bool showratebutton;
 
