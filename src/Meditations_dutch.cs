@@ -9,8 +9,8 @@ using UnityEngine.UI;
 public  class Meditations_dutch
 {  
 	/// <summary>
-	/// Layout shared by all eight arrays: element 0 is the upper-case title, and the rest are
-	/// spoken lines in reading order. "[PAUSE]" entries are markers between passages, not text.
+	/// Layout shared by these arrays and the English ones: element 0 is the upper-case title, and
+	/// the rest are spoken lines in reading order. "[PAUSE]" entries are markers between passages, not text.
 	/// Blank source lines add no elements, so here index 0 is "GEWAARZIJN", 1 and 2 are the first
 	/// two lines, and 3 is the first marker. A break exists only where "[PAUSE]" is written out.
 	/// Two markers in a row stay two separate entries, so merging them changes the marker count.
